@@ -1,6 +1,15 @@
 namespace MigradorGestores;
 
 /// <summary>
+/// One imported record as listed in a preview: the code and name that identify it.
+/// </summary>
+public abstract record ImportRow
+{
+    public abstract string DisplayCode { get; }
+    public abstract string DisplayName { get; }
+}
+
+/// <summary>
 /// One imported customer or supplier record. Text fields default to empty rather than null, so a
 /// source without a column still yields a usable row.
 /// </summary>

@@ -9,7 +9,7 @@ public sealed record CsvPreviewResult(
     int BrokenLines,
     bool SampleLimited,
     int SampleSize,
-    IReadOnlyList<CsvAnalysisIssue> Issues);
+    IReadOnlyList<ImportIssue> Issues);
 
 public sealed record DbConnectionSettings(
     string Host,

@@ -13,6 +13,8 @@ internal sealed record SaleItemFiscal(
 	decimal PisAliquot,
 	decimal CofinsAliquot);
 
+internal sealed record SaleItemRow;
+
 internal sealed record SaleItemValues(
 	SaleItemRow Row,
 	long ItemId,
@@ -28,6 +30,8 @@ internal sealed record SaleItemValues(
 	decimal PisValue,
 	decimal CofinsValue,
 	SaleProductSnapshot Product);
+
+internal sealed record IssueNoteItemRow;
 
 internal sealed record IssueNoteItemValues(
 	IssueNoteItemRow Row,
