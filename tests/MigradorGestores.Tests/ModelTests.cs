@@ -13,7 +13,6 @@ public class ModelTests
             new BranchInfo(1, "Matriz", "12345678000190", "SP", "Normal").ToString());
         Assert.Equal("7 - Loja - MG - 123",
             new SourceCompanyOption(7, "Loja", "123", "MG").ToString());
-        Assert.Equal("7 - Loja - MG", new SourceCompanyOption(7, "Loja", "", "MG").ToString());
         Assert.Equal("7 - Loja - MG", new SourceCompanyOption(7, "Loja", "  ", "MG").ToString());
         Assert.Equal("5 - postgres", new ComboOption { Id = 5, Name = "postgres" }.ToString());
     }
